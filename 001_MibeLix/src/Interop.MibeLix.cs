@@ -211,6 +211,38 @@ namespace MibeLix
         [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispIdAttribute(500)]
         public virtual extern void Register([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrUser, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrPassword);
+        
+        public virtual extern event _IAudioEditor2Events_ChangeMarkerEventHandler ChangeMarker;
+        
+        public virtual extern event _IAudioEditor2Events_ScaleYClickEventHandler ScaleYClick;
+        
+        public virtual extern event _IAudioEditor2Events_ScaleXClickEventHandler ScaleXClick;
+        
+        public virtual extern event _IAudioEditor2Events_GainChangeEventHandler GainChange;
+        
+        public virtual extern event _IAudioEditor2Events_NewMarkerEventHandler NewMarker;
+        
+        public virtual extern event _IAudioEditor2Events_MarkerClickEventHandler MarkerClick;
+        
+        public virtual extern event _IAudioEditor2Events_EndOperationEventHandler EndOperation;
+        
+        public virtual extern event _IAudioEditor2Events_ChangePlayPositionEventHandler ChangePlayPosition;
+        
+        public virtual extern event _IAudioEditor2Events_EndPlayEventHandler EndPlay;
+        
+        public virtual extern event _IAudioEditor2Events_ChangePositionEventHandler ChangePosition;
+        
+        public virtual extern event _IAudioEditor2Events_BlockOperationEventHandler BlockOperation;
+        
+        public virtual extern event _IAudioEditor2Events_MeterEventHandler Meter;
+        
+        public virtual extern event _IAudioEditor2Events_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _IAudioEditor2Events_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _IAudioEditor2Events_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _IAudioEditor2Events_DblClickEventHandler DblClick;
     }
     
     /// <summary>

@@ -87,6 +87,12 @@ namespace Sound_Wax_Editor1
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
+
+			this.frmWarning = new frmWarning();
+			this.frmChooseRecorder = new frmChooseRecorder();
+			this.frmDiscInfo = new frmDiscInfo();
+			this.frmErase = new frmErase();
+			this.frmWrite = new frmWrite();
 		}
 
 		/// <summary>
@@ -565,6 +571,14 @@ namespace Sound_Wax_Editor1
 			}
 		}
 		
+		private void frmMain_Activated(object sender, System.EventArgs e)
+		{
+			// Opens the writer on the first activation after Load only.
+			if (!appFlag) return;
+			appFlag = false;
+			LoadDataCDWriter();
+		}
+
 		private void frmMain_Closed(object sender, System.EventArgs e)
 		{
 			// The driver is closed before the reference is dropped. The null check covers a failed
@@ -682,6 +696,9 @@ namespace Sound_Wax_Editor1
 			// pWriter_ErrorEx sets this flag while DriverOpen runs. It is cleared first so only
 			// errors from this call are seen.
 			errOperation = false;
+			pWriter.ErrorEx += new _IDataCDWriter2Events_ErrorExEventHandler(pWriter_ErrorEx);
+			pWriter.MediaChange += new _IDataCDWriter2Events_MediaChangeEventHandler(pWriter_MediaChange);
+			pWriter.OperationProgress += new _IDataCDWriter2Events_OperationProgressEventHandler(pWriter_OperationProgress);
 			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).DriverOpen();
 			if ((errOperation))
 			{
