@@ -565,8 +565,10 @@ namespace Sound_Wax_Editor1
 					"Information",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information)
 					== System.Windows.Forms.DialogResult.OK)
 				{
-                    // Closes the form once the message box is dismissed with OK.
-                    Close();
+                    // Closes the form once the message box is dismissed with OK. The close waits until
+                    // Load has returned, and the writer is not opened on activation meanwhile.
+                    appFlag = false;
+                    BeginInvoke(new MethodInvoker(Close));
 				}
 			}
 		}

@@ -611,7 +611,7 @@ namespace Sound_Wax_Editor1
 			}
 			else
 			{
-				this.Hide();
+				this.Close();
 			}
 		}
 
