@@ -324,7 +324,6 @@ namespace Tests
 						return true;
 					}),
 					Ui.On<frmWrite>(w => { w.cmdCancel.PerformClick(); return true; }));
-				Application.DoEvents();
 				Assert.Equal(new[] { "CD-RW", "Blank", "0.000 MB" }, Ui.Panels(form).Take(3));
 				Assert.Equal(0, form.pWriter.sessionCount);
 			});

@@ -85,11 +85,12 @@ namespace Sound_Wax_Editor1
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.BackColor = System.Drawing.SystemColors.Desktop;
 			this.ClientSize = new System.Drawing.Size(400, 120);
-			this.ControlBox = false;
 			this.Controls.Add(this.GroupBox1);
 			this.Controls.Add(this.cmdErase);
 			this.Controls.Add(this.cmdClose);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
 			this.Name = "frmErase";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -116,7 +117,7 @@ namespace Sound_Wax_Editor1
 
 		private void cmdErase_Click(System.Object sender, System.EventArgs e)
 		{
-			// The dialog can't be closed until the erase reports 100 percent.
+			// Close stays disabled until the erase reports 100 percent.
 			this.cmdErase.Enabled = false;
 			this.cmdClose.Enabled = false;
 			this.lblStatus.Text = "Erasing the CD-RW disc. Wait, please...";
