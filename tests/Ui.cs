@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -120,14 +121,19 @@ namespace Tests
 			};
 		}
 
-		// Picks path in the Open dialog.
+		// Picks path in the Open dialog: first its folder, as Mono refuses a pick while the dialog
+		// stands in a folder that does not exist, such as a missing ~/Desktop.
 		public static Func<Form, bool> PickFile(string path)
 		{
 			return f =>
 			{
 				if (f.Text != "Add file") return false;
-				f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = path;
-				f.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+				ComboBox name = f.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First();
+				Button open = f.Controls.OfType<Button>().First(b => b.Text == "Open");
+				name.Text = Path.GetDirectoryName(path);
+				open.PerformClick();
+				name.Text = path;
+				open.PerformClick();
 				return true;
 			};
 		}
