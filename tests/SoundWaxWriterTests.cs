@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NCTDATACDWRITER2Lib;
 using Sound_Wax_Editor1;
@@ -19,12 +21,24 @@ namespace Tests
 			public int? status;
 			public int used;
 			public string denied = "";
+			public int openError;
+			public bool fail;
 			public readonly List<string> calls = new List<string>();
 			public override int cdStatus { get { return this.status ?? base.cdStatus; } }
 			public override int cdUsedSpace { get { return this.used + base.cdUsedSpace; } }
 			public override string accessDeniedDrivesList { get { return this.denied; } }
 			public override void SessionAdd() { this.calls.Add("add " + this.sessionNum); base.SessionAdd(); }
 			public override void SessionDelete() { this.calls.Add("delete " + this.sessionNum); base.SessionDelete(); }
+			public override void Refresh() { if (this.fail) throw new COMException("The drive does not answer."); base.Refresh(); }
+
+			// Raises the component's ErrorEx with an open error that the simulated drive never reports.
+			public override void DriverOpen()
+			{
+				base.DriverOpen();
+				if (this.openError == 0) return;
+				var raise = (MulticastDelegate)typeof(DataCDWriter2Class).GetField("ErrorEx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+				raise.DynamicInvoke(this.openError, "No writer answers.");
+			}
 		}
 
 		public SoundWaxWriterTests()
@@ -92,7 +106,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void DeniedDrivesAreListedInTheWarning()
+		public void DriverOpenErrorsListDeniedDrivesOrClose()
 		{
 			var texts = new List<string>();
 			string drives = null;
@@ -107,6 +121,15 @@ namespace Tests
 			});
 			Assert.StartsWith("Error: -110.", texts.Single());
 			Assert.Equal("F: G:", drives);
+
+			texts.Clear();
+			Ui.Run(() =>
+			{
+				frmMain form = null;
+				Ui.Modal(() => form = Ui.OpenMain(new Writer { openError = -104 }), Ui.Message(texts));
+				Assert.True(form.IsDisposed);
+			});
+			Assert.Equal("CD-Writer Device is not found in this System! (or) Some old Writer Devices are not supported", texts.Single());
 		}
 
 		[Fact]
@@ -213,6 +236,13 @@ namespace Tests
 				form.mnuCDRefresh.PerformClick();
 				Assert.Equal(new[] { "CD-RW", "Unknown", "0", "0", "000.00 Mb" }, Ui.Panels(form));
 				Assert.Equal(0, form.shpUsedSize.Width);
+
+				writer.fail = true;
+				var texts = new List<string>();
+				Ui.Modal(() => form.mnuCDRefresh.PerformClick(), Ui.Message(texts));
+				Assert.Equal("The drive does not answer.", texts.Single());
+				Assert.False(form.frmRefreshStatus.Visible);
+				Assert.True(form.cmdWriteNow.Enabled);
 			});
 		}
 

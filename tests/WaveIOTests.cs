@@ -55,20 +55,20 @@ namespace Tests
 		public void MergeMethodsJoinTheFilesAfterOneHeader()
 		{
 			new WaveIO().Merge(this.files, this.outfile);
-			this.AssertMerged(388, 72 + 122, this.a.Take(72).Concat(this.b.Take(122)).ToArray());
+			this.AssertMerged(36 + 72 + 122, 72 + 122, this.a.Take(72).Concat(this.b.Take(122)).ToArray());
 
 			new WaveIO().Merge1(this.files, this.outfile);
-			this.AssertMerged(388, 288 + 488, this.a.Concat(new byte[44]).Concat(this.b).Concat(new byte[44]).ToArray());
+			this.AssertMerged(36 + 100 + 200, 100 + 200, this.a.Concat(this.b).ToArray());
 
 			Form1.mergpoint1 = 40;
 			Form1.mergpoint2 = 60;
 			new WaveIO().Merge2(this.files, this.outfile);
-			this.AssertMerged(388, 72 + 122, this.a.Take(20).Concat(this.b.Take(30)).ToArray());
+			this.AssertMerged(36 + 20 + 30, 20 + 30, this.a.Take(20).Concat(this.b.Take(30)).ToArray());
 			Assert.Equal(60, Form1.mergpoint1);
 
 			Form1.mergpoint1 = 40;
 			new WaveIO().Merge3(this.files, this.outfile);
-			this.AssertMerged(388, 288 + 488, this.a.Take(40).Concat(this.b.Take(40)).ToArray());
+			this.AssertMerged(36 + 40 + 60, 40 + 60, this.a.Take(40).Concat(this.b.Take(60)).ToArray());
 		}
 
 		private class Source : SoundObj

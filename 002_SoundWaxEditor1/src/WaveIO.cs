@@ -41,8 +41,8 @@ namespace Sound_Wax_Editor1
             fp.Close();
         }
         /// <summary>
-        /// Same as WaveHeaderIN except DataLength is twice the file size; a 1000-byte file gives
-        /// 2000.
+        /// Same as WaveHeaderIN except DataLength is the file size less the 44-byte header; a
+        /// 1000-byte file gives 956.
         /// </summary>
         void WaveHeaderIN1(string spath)
         {
@@ -59,25 +59,25 @@ namespace Sound_Wax_Editor1
             fp.Position = 34;
             BitsPerSample = r.ReadInt16();
 
-            DataLength = (int)fp.Length * 2;
+            DataLength = (int)fp.Length - 44;
 
             r.Close();
             fp.Close();
         }
         /// <summary>
-        /// Writes a 44-byte PCM header; sample data is appended later by the merge methods. Any
-        /// exception is swallowed, so a failed create goes unreported.
+        /// Writes a 44-byte PCM header; sample data is appended later by the merge methods. A
+        /// failed create or write is passed to the caller, and the file is closed either way.
         /// </summary>
         private void WaveHeaderOUT(string sPath)
         {
+            FileStream fp = new FileStream(sPath, FileMode.Create, FileAccess.Write);
             try
             {
-                FileStream fp = new FileStream(sPath, FileMode.Create, FileAccess.Write);
                 BinaryWriter w = new BinaryWriter(fp);
                 fp.Position = 0;
 
                 w.Write(new char[] { 'R', 'I', 'F', 'F' });
-                w.Write(length);//length
+                w.Write(DataLength + 36);//length
                 w.Write(new char[] { 'W', 'A', 'V', 'E', 'f', 'm', 't', ' ' });
                 w.Write(16);
                 w.Write((short)1);
@@ -93,10 +93,10 @@ namespace Sound_Wax_Editor1
                 w.Write(DataLength);
 
                 w.Close();
-                fp.Close();
             }
-            catch (Exception)
+            finally
             {
+                fp.Close();
             }
         }
 
@@ -162,6 +162,8 @@ namespace Sound_Wax_Editor1
             w1.BitsPerSample = w.BitsPerSample;
             w1.channels = w.channels;
             w1.samplerate = w.samplerate;
+            // The header counts the bytes the cuts below write, not the whole inputs.
+            w1.DataLength = Form1.mergpoint1 / 2 + (files.Length - 1) * (Form1.mergpoint2 / 2);
             w1.WaveHeaderOUT(outfile);
 
             foreach (string spath in files)
@@ -208,9 +210,8 @@ namespace Sound_Wax_Editor1
             {
                 FileStream fp1 = new FileStream(spath, FileMode.Open, FileAccess.Read);
 
-                // Buffer is the full file length but reading starts at 44, so the last 44 bytes of
-                // the buffer stay zero and are still written.
-                byte[] inData = new byte[fp1.Length];
+                // Everything after the 44-byte header is copied.
+                byte[] inData = new byte[fp1.Length - 44];
                 fp1.Position = 44;
                 fp1.Read(inData, 0, inData.Length);
                 fp1.Close();
@@ -240,17 +241,20 @@ namespace Sound_Wax_Editor1
             w1.BitsPerSample = w.BitsPerSample;
             w1.channels = w.channels;
             w1.samplerate = w.samplerate;
+            // The header counts the bytes the cuts below write, not the whole inputs.
+            w1.DataLength = (i > 1 ? Form1.mergpoint2 : Form1.mergpoint1) + (files.Length - 1) * Form1.mergpoint2;
             w1.WaveHeaderOUT(outfile);
 
             foreach (string spath in files)
             {
                 FileStream fp1 = new FileStream(spath, FileMode.Open, FileAccess.Read);
-                // i starts at 1 and is not changed here, so unless set from outside every file
-                // uses mergpoint1 bytes.
+                // i starts at 1 and counts the files, so the first file uses mergpoint1 bytes and
+                // each later one mergpoint2.
                 if (i > 1)
                     fl1 = Form1.mergpoint2;
                 else
                     fl1 = Form1.mergpoint1;
+                i++;
 
                 byte[] inData = new byte[fl1];
                 fp1.Position = 44;

@@ -712,9 +712,9 @@ namespace Sound_Wax_Editor1
 				}
 				else
 				{
-					// Only these two codes close the form. Other open errors leave it running,
+					// Only these three codes close the form. Other open errors leave it running,
 					// with the controls still disabled.
-					if ((lastErrorNum == -101) || (lastErrorNum == -103))
+					if ((lastErrorNum == -101) || (lastErrorNum == -103) || (lastErrorNum == -104))
 					{
 						System.Windows.Forms.MessageBox.Show("CD-Writer Device is not found in this System! (or) Some old Writer Devices are not supported","Information",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
 						Close();
@@ -1087,8 +1087,12 @@ namespace Sound_Wax_Editor1
 				ControlsEnabled(true);
 				this.Refresh();
 			}
-			catch (Exception)
-			{}
+			catch (Exception ex)
+			{
+				frmRefreshStatus.Visible = false;
+				ControlsEnabled(true);
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		public void EraseDisc()
@@ -1112,8 +1116,10 @@ namespace Sound_Wax_Editor1
 				if (!DiscWritable()) return;
                 this.frmWrite.ShowDialog(this);
 			}
-			catch (Exception)
-			{}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		public bool DiscWritable()

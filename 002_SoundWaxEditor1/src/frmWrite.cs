@@ -527,7 +527,7 @@ namespace Sound_Wax_Editor1
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
-			this.MaximumSize = new System.Drawing.Size(622, 388);
+			this.MaximumSize = new System.Drawing.Size(622, 510);
 			this.MinimumSize = new System.Drawing.Size(622, 388);
 			this.Name = "frmWrite";
 			this.ShowInTaskbar = false;
@@ -977,9 +977,8 @@ namespace Sound_Wax_Editor1
 			this.optISOLevel1.Enabled = En;
 			this.txtDiscLabel.Enabled = En;
 
-			// This keeps the method combo usable whenever manual mode is chosen. When enabling, it
-			// adds nothing, but when disabling it overrides the passed value.
-			if (this.optWriteMethodManual.Checked) this.cmbManualWriteMethod.Enabled = true;
+			// The method combo follows the other controls only while manual mode is chosen.
+			if (this.optWriteMethodManual.Checked) this.cmbManualWriteMethod.Enabled = En;
 		}
 	}
 }
