@@ -557,7 +557,7 @@ namespace Sound_Wax_Editor1
 				// Register is called inside the same try, so a failure there is handled the same
 				// way as a missing writer.
 				pWriter = new DataCDWriter2Class();
-				((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).Register("USER", "KEY");
+				pWriter.Register("USER", "KEY");
 			}
 			catch(Exception)
 			{
@@ -587,7 +587,7 @@ namespace Sound_Wax_Editor1
 			// load.
 			if (pWriter != null)
 			{
-				((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).DriverClose();
+				pWriter.DriverClose();
 			}
 			pWriter = null;
 		}
@@ -641,17 +641,17 @@ namespace Sound_Wax_Editor1
 		}
 		private void mnuTrayClose_Click(object sender, System.EventArgs e)
 		{
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).TrayClose();
+			pWriter.TrayClose();
 		}
 
 		private void mnuTrayLock_Click(object sender, System.EventArgs e)
 		{
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).TrayLock();
+			pWriter.TrayLock();
 		}
 
 		private void mnuTrayUnlock_Click(object sender, System.EventArgs e)
 		{
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).TrayUnlock();
+			pWriter.TrayUnlock();
 		}
 
 		private void mnuCDRefresh_Click(object sender, System.EventArgs e)
@@ -661,7 +661,7 @@ namespace Sound_Wax_Editor1
 
 		private void mnuCDEject_Click(object sender, System.EventArgs e)
 		{
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).Eject();
+			pWriter.Eject();
 			// Re-reads the disc info after the eject so the status bar matches the tray.
 			RefreshDiscInfo();
 		}
@@ -701,12 +701,12 @@ namespace Sound_Wax_Editor1
 			pWriter.ErrorEx += new _IDataCDWriter2Events_ErrorExEventHandler(pWriter_ErrorEx);
 			pWriter.MediaChange += new _IDataCDWriter2Events_MediaChangeEventHandler(pWriter_MediaChange);
 			pWriter.OperationProgress += new _IDataCDWriter2Events_OperationProgressEventHandler(pWriter_OperationProgress);
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).DriverOpen();
+			pWriter.DriverOpen();
 			if ((errOperation))
 			{
 				errOperation = false;
 
-				if(((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).accessDeniedDrivesList != "")
+				if(pWriter.accessDeniedDrivesList != "")
 				{
 					this.frmWarning.ShowDialog(this);
 				}
@@ -725,7 +725,7 @@ namespace Sound_Wax_Editor1
 			}
 			else
 			{
-				((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).driveNum=1;
+				pWriter.driveNum=1;
 				frmRefreshStatus.Visible = false;
 				
 				// Caches the bar geometry from the designer layout. DrawCDSpaceInfo needs it, so
@@ -749,7 +749,7 @@ namespace Sound_Wax_Editor1
 			fName = ShowDialogOpenFile("Add file");
 			// ShowDialogOpenFile returns an empty string when the dialog is cancelled.
 			if (fName == "") return;
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).DataAddItem(fName);
+			pWriter.DataAddItem(fName);
 			LoadTracks();			
 			RefreshCDSpaceInfo();
 		}
@@ -758,7 +758,7 @@ namespace Sound_Wax_Editor1
 		{
 			if (DialogResult.OK != folderBrowser1.ShowDialog()) return;
 				
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).DataAddItem(folderBrowser1.DirectoryPath);
+			pWriter.DataAddItem(folderBrowser1.DirectoryPath);
 			LoadTracks();
 			RefreshCDSpaceInfo();
 		}
@@ -769,7 +769,7 @@ namespace Sound_Wax_Editor1
 
 			// The list is single-select, so the first selected item is the only one.
 			ListViewItem lvi = ListView1.SelectedItems[0];
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).DataDeleteItem(lvi.Index);
+			pWriter.DataDeleteItem(lvi.Index);
 			LoadTracks();
 			RefreshCDSpaceInfo();
 		}
@@ -781,12 +781,12 @@ namespace Sound_Wax_Editor1
 			ListView1.Items.Clear();
 			ListViewItem lvi;
 			
-			for (int i = 0; i < ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).dataItemCount; i++)
+			for (int i = 0; i < pWriter.dataItemCount; i++)
 			{
 				// Row numbers are shown 1-based, while the writer's items are addressed 0-based.
 				lvi = ListView1.Items.Add((i+1).ToString());
-				((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).dataItemNum = i;
-				string itemName =((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).dataItemName;
+				pWriter.dataItemNum = i;
+				string itemName =pWriter.dataItemName;
 				lvi.SubItems.Add(itemName);
 				// MultiSelect is off, so after the loop only the last item added stays selected.
 				lvi.Selected = true;
@@ -801,7 +801,7 @@ namespace Sound_Wax_Editor1
 			// Converts the ATIP total from bytes to MB, for example 734003200 / 1024 / 1024 = 700.
 			// When the drive reports zero, 702 MB is used instead, so the bar drawing always has a
 			// nonzero total to divide by.
-			cdTotalSize = (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdATIPTotalSpace / 1024.0 / 1024.0);
+			cdTotalSize = (pWriter.cdATIPTotalSpace / 1024.0 / 1024.0);
 			if (cdTotalSize == 0) cdTotalSize = 702;
 		}
 
@@ -812,8 +812,8 @@ namespace Sound_Wax_Editor1
 			int CDUsedSpace;
 			CalcCD_ATIPSize();
 
-			volBurnSize = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).GetDataVolumeWriteSize();
-			CDUsedSpace = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdUsedSpace;
+			volBurnSize = pWriter.GetDataVolumeWriteSize();
+			CDUsedSpace = pWriter.cdUsedSpace;
 			
 			// Only panels 2 and 3 are updated here. Type, status and total are left as
 			// RefreshDiscInfo set them.
@@ -850,7 +850,7 @@ namespace Sound_Wax_Editor1
 		public void GetDiscMediaTypeString(ref string DiscMediaTypeString)
 		{
 
-			long discType = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaType;
+			long discType = pWriter.discMediaType;
 
 			switch (discType)
 			{
@@ -880,7 +880,7 @@ namespace Sound_Wax_Editor1
 		// Gets the display CD status string for the displaying on GUI
 		public void GetCdStatusString(ref string CdStatusString)
 		{
-			long cdStatus = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdStatus;
+			long cdStatus = pWriter.cdStatus;
 			switch (cdStatus)
 			{
 				case 0: CdStatusString = "Blank";
@@ -896,7 +896,7 @@ namespace Sound_Wax_Editor1
 
 		public bool flDiscWritable()
 		{
-			long discMediaType = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaType;
+			long discMediaType = pWriter.discMediaType;
 			
 			//[CR] or [CRW]
 			return ((discMediaType == 1) || (discMediaType == 2));
@@ -904,21 +904,21 @@ namespace Sound_Wax_Editor1
 
 		public bool flDiscErasable()
 		{
-			long discMediaType = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaType;
+			long discMediaType = pWriter.discMediaType;
 			//[CRW]
 			return (discMediaType == 2);
 		}
 
 		public bool flNoDisc()
 		{
-			long discMediaState = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaState;
+			long discMediaState = pWriter.discMediaState;
 			//No Media
 			return (discMediaState == 0);
 		}
 		
 		public bool flMediaUnrecognized()
 		{
-			long discMediaState = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaState;
+			long discMediaState = pWriter.discMediaState;
 			// Media type is unrecognized
 			return (discMediaState == 2);
 		}
@@ -929,10 +929,10 @@ namespace Sound_Wax_Editor1
 			{
 				// Sessions are numbered from 1. Any exception from the driver stops the loop
 				// silently.
-				for(int i=1; i<=((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).sessionCount; i++)
+				for(int i=1; i<=pWriter.sessionCount; i++)
 				{
-					((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).sessionNum=i;
-					((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).SessionDelete();
+					pWriter.sessionNum=i;
+					pWriter.SessionDelete();
 				}
 			}
 			catch (Exception)
@@ -964,15 +964,15 @@ namespace Sound_Wax_Editor1
 				this.Refresh();
 				lblRefreshState.Text = "Reading disc info...";
 				this.Refresh();
-				((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).Refresh();
+				pWriter.Refresh();
 
 				// This holds the media state, not the media type. It is compared against the same
 				// values flNoDisc (0) and flMediaUnrecognized (2) use.
-				discType = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaState;
+				discType = pWriter.discMediaState;
 				
-				cdStatus = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdStatus;
-				volBurnSize = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).GetDataVolumeWriteSize();
-				CDUsedSpace = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdUsedSpace;
+				cdStatus = pWriter.cdStatus;
+				volBurnSize = pWriter.GetDataVolumeWriteSize();
+				CDUsedSpace = pWriter.cdUsedSpace;
 
 				CalcCD_ATIPSize();
 				DrawCDSpaceInfo(volBurnSize, CDUsedSpace, cdTotalSize);
@@ -998,10 +998,10 @@ namespace Sound_Wax_Editor1
 					
 					disWritable = flDiscWritable();
 
-					if (disWritable && (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).sessionCount > 0))
+					if (disWritable && (pWriter.sessionCount > 0))
 					{
-						((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).sessionNum = ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).sessionCount;
-						if (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).sessionImportable)
+						pWriter.sessionNum = pWriter.sessionCount;
+						if (pWriter.sessionImportable)
 						{
 							//---- Additional session can be added
 							bPrevSessionEnabled = true;
@@ -1010,11 +1010,11 @@ namespace Sound_Wax_Editor1
 							// the layout alone.
 							if (this.chkPrevSession.Checked)
 							{
-								((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).SessionAdd();
+								pWriter.SessionAdd();
 							}
 							else
 							{
-								((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).SessionDelete();
+								pWriter.SessionDelete();
 							}
 						}
 						else
@@ -1056,7 +1056,7 @@ namespace Sound_Wax_Editor1
 						{
 							// Shows a total only when the drive actually reported ATIP space, not
 							// when the 702 MB fallback is in use.
-							if (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdATIPTotalSpace != 0)
+							if (pWriter.cdATIPTotalSpace != 0)
 							{
 								//--  CD_Total
 								CDInfo[5] = (cdTotalSize).ToString("000.00") + "Mb";
@@ -1068,10 +1068,10 @@ namespace Sound_Wax_Editor1
 							}
 						}
 						//--CD_Value1
-						CDInfo[3] = (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdUsedSpace / 1024.0 / 1024.0).ToString("#0.000") + " MB";
+						CDInfo[3] = (pWriter.cdUsedSpace / 1024.0 / 1024.0).ToString("#0.000") + " MB";
 					
 						//--CD_Value2
-						CDInfo[4] = (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).GetDataVolumeWriteSize() / 1024.0 / 1024.0).ToString("#0.000") + " MB";
+						CDInfo[4] = (pWriter.GetDataVolumeWriteSize() / 1024.0 / 1024.0).ToString("#0.000") + " MB";
 					}
 				}
 				
@@ -1097,10 +1097,10 @@ namespace Sound_Wax_Editor1
 
 		public void EraseDisc()
 		{
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).Refresh();
+			pWriter.Refresh();
 			// Refresh runs first so the type is read from the disc now in the drive. Only type 2
 			// may be erased.
-			if( ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaType != 2)
+			if( pWriter.discMediaType != 2)
 			{
 				MessageBox.Show("Disc is not erasable by this control! Please insert the CD-RW disc.");
 			}
@@ -1124,20 +1124,20 @@ namespace Sound_Wax_Editor1
 
 		public bool DiscWritable()
 		{
-			((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).Refresh();
+			pWriter.Refresh();
 			// The checks run in order: no disc, then media type (1 or 2 only), then status (0 or 1
 			// only). The first failure shows its message and returns false.
-			if (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaState == 0)
+			if (pWriter.discMediaState == 0)
 			{
 				MessageBox.Show("There is no disc in the drive! Please insert the CD-R or CD-RW disc.");
 				return false;
 			}
-			else if ((((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaType != 2) && (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).discMediaType != 1))
+			else if ((pWriter.discMediaType != 2) && (pWriter.discMediaType != 1))
 			{
 				MessageBox.Show("Disc is not writable by this control! Please insert the CD-R or CD-RW disc.");
 				return false;
 			}
-			else if (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdStatus != 0 && ((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).cdStatus != 1)
+			else if (pWriter.cdStatus != 0 && pWriter.cdStatus != 1)
 			{
 				MessageBox.Show("Disc is closed or not writable! Please insert the writable CD-R or CD-RW disc.");
 				return false;
@@ -1170,7 +1170,7 @@ namespace Sound_Wax_Editor1
 		{
 			// Progress goes to the erase dialog only when the operation is 1. Any other value goes
 			// to the write dialog.
-			if (((NCTDATACDWRITER2Lib.IDataCDWriter2)(pWriter)).driveOperation == 1)
+			if (pWriter.driveOperation == 1)
 			{
 				 //-- if erasing\formatting
                 this.frmErase.OperationProgress(Percent);
