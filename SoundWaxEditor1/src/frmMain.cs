@@ -19,7 +19,7 @@ namespace Sound_Wax_Editor1
 		private double cdTotalSize;
 		private int usedSWidth;
 		private int discSWidth;
-		private int estSWith;
+		private int estSWidth;
 		private int usedSLeft;
 		private int discSLeft;
 
@@ -732,7 +732,7 @@ namespace Sound_Wax_Editor1
 				// this must happen before RefreshDiscInfo.
 				usedSWidth=0;
 				discSWidth=shpDiscSize.Width;
-				estSWith=0;
+				estSWidth=0;
 				usedSLeft=shpUsedSize.Left;
 				discSLeft=shpDiscSize.Left;
 				
@@ -840,10 +840,10 @@ namespace Sound_Wax_Editor1
 					usedSWidth = discSWidth -(usedSLeft-discSLeft);
 				}
 
-				estSWith = (int)(discSWidth * ((volBurnSize/1024.0/1024) / cdTotalSize));
+				estSWidth = (int)(discSWidth * ((volBurnSize/1024.0/1024) / cdTotalSize));
 			}
 			shpUsedSize.Width = usedSWidth;
-			shpEstWriteSize.Width = estSWith;
+			shpEstWriteSize.Width = estSWidth;
 		}
 
 		// Gets the display CD type string for the displaying on GUI
@@ -946,7 +946,7 @@ namespace Sound_Wax_Editor1
 				int volBurnSize;
 				int CDUsedSpace;
 
-				long discType;
+				long discMediaState;
 				long cdStatus;
 
 				bool	disWritable;
@@ -966,9 +966,7 @@ namespace Sound_Wax_Editor1
 				this.Refresh();
 				pWriter.Refresh();
 
-				// This holds the media state, not the media type. It is compared against the same
-				// values flNoDisc (0) and flMediaUnrecognized (2) use.
-				discType = pWriter.discMediaState;
+				discMediaState = pWriter.discMediaState;
 				
 				cdStatus = pWriter.cdStatus;
 				volBurnSize = pWriter.GetDataVolumeWriteSize();
@@ -982,11 +980,11 @@ namespace Sound_Wax_Editor1
 				CDInfo[4] = "0";
 				CDInfo[5] = "000.00 Mb";
 				
-				if (discType == 0) // No disc
+				if (discMediaState == 0) // No disc
 				{
 					CDInfo[1] = "No disc";
 				}
-				else if (discType == 2) // Unrecognized disc
+				else if (discMediaState == 2) // Unrecognized disc
 				{
 					CDInfo[1] = "Unrecognized disc";
 				}
@@ -1027,9 +1025,8 @@ namespace Sound_Wax_Editor1
 					{
 						bPrevSessionEnabled = false;
 					}		
-					long longTemp = cdStatus;
 
-					switch (longTemp)
+					switch (cdStatus)
 					{
 						case 0:
 							CDInfo[2] = "Blank";
@@ -1050,7 +1047,7 @@ namespace Sound_Wax_Editor1
 							shpEstWriteSize.Width = 0;
 							break;
 					}
-					if (longTemp != 3)
+					if (cdStatus != 3)
 					{
 						if (disWritable)
 						{
