@@ -12,7 +12,7 @@ namespace Sound_Wax_Editor1
 
         public SoundObj()
         {
-            _output = (float)0.0;
+            _output = 0.0f;
         }
 
         #region ISoundObj Members

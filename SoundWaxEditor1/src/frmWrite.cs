@@ -607,7 +607,7 @@ namespace Sound_Wax_Editor1
 		{
 			if (this.writeInProgress)
 			{
-				this.CanclelWrite();
+				this.CancelWrite();
 			}
 			else
 			{
@@ -715,7 +715,7 @@ namespace Sound_Wax_Editor1
 			}
 		}
 
-		private void CanclelWrite()
+		private void CancelWrite()
 		{
 			this.cmdCancel.Enabled = false;
 			this.lblDriveStatus.Text = "Canceling...";
